@@ -1,0 +1,107 @@
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using System.Text.Json.Serialization;
+using Dalrazo.GesDoc.Api.CasosDeUso.Abstracciones.Clientes;
+
+namespace Dalrazo.GesDoc.Api.Controladores.Clientes;
+///<summary>
+/// Respuesta Ok del EndPoint <see cref="ClientesAlbaranesListaControlador"/>
+///</summary>
+/// <param name="p_empgrupo_cod">Código del grupo de empresas</param>
+/// <param name="p_emp_cod">Código de la empresa</param>
+/// <param name="p_ggalbtip_cod">Tipo de albarán</param>
+/// <param name="p_n_albaran">Número de albarán</param>
+/// <param name="p_f_alb">Fecha del albarán</param>
+/// <param name="p_ggclipr_cod">Código del cliente/proveedor</param>
+/// <param name="p_ggclipr_nom">Nombre del cliente/proveedor</param>
+/// <param name="p_ggestado_cod">Código del estado del albarán</param>
+/// <param name="p_ggestado_des">Descripción del estado del albarán</param>
+/// <param name="p_usrnom_cre">Code del usuario que creó el albarán</param>
+/// <param name="p_usrnom_nom">Descripción del usuario que creó el albarán</param>
+[DataContract(Name = "ClientesAlbaranesDameListaOkAlbaran")]
+public class ClientesAlbaranesDameListaOkAlbaran(
+    string p_empgrupo_cod,
+    string p_emp_cod,
+    string p_ggalbtip_cod,
+    int p_n_albaran,
+    DateTime p_f_alb,
+    int p_ggclipr_cod,
+    string? p_ggclipr_nom,
+    string p_ggestado_cod,
+    string? p_ggestado_des,
+    string p_usrnom_cre,
+    string? p_usrnom_nom)
+{
+    ///<summary>Código del grupo de empresas</summary
+    /// <example> 2.0 </example>
+    [Required]
+    public string Empgrupo_cod { get; init; } = p_empgrupo_cod;
+
+    ///<summary>Código de la empresa</summary
+    /// <example> 14 </example>
+    [Required]
+    public string Emp_cod { get; init; } = p_emp_cod;
+
+    ///<summary>Tipo de albarán</summary
+    /// <example> A </example>
+    [Required]
+    public string Ggalbtip_cod { get; init; } = p_ggalbtip_cod;
+
+    ///<summary>Número de albarán</summary
+    /// <example> 12 </example>
+    [Required]
+    public int N_albaran { get; init; } = p_n_albaran;
+
+    ///<summary>Fecha del albarán</summary
+    /// <example> 2024-04-01</example>
+    [Required]
+    [JsonConverter(typeof(Dalrazo.Jsons.Conversores.ConversorDate))]
+    public DateTime F_alb { get; init; } = p_f_alb;
+
+    ///<summary>Código del cliente/proveedor</summary
+    /// <example> 12</example>
+    [Required]
+    public int Ggclipr_cod { get; init; } = p_ggclipr_cod;
+
+    ///<summary>Nombre del cliente/proveedor</summary
+    /// <example> Cliente 12</example>
+    public string? Ggclipr_nom { get; init; } = p_ggclipr_nom;
+
+    ///<summary>Código del estado del albarán</summary
+    /// <example> C </example>
+    [Required]
+    public string Ggestado_cod { get; init; } = p_ggestado_cod;
+
+    ///<summary>Descripción del estado del albarán</summary
+    /// <example> En curso </example>
+    public string? Ggestado_des { get; init; } = p_ggestado_des;
+
+    ///<summary>Code del usuario que creó el albarán</summary
+    /// <example> USEJ </example>
+    [Required]
+    public string Usrnom_cre { get; init; } = p_usrnom_cre;
+
+    ///<summary>Descripción del usuario que creó el albarán</summary
+    /// <example> Usuario Ejemplo</example>
+    public string? Usrnom_nom { get; init; } = p_usrnom_nom;
+
+    /// <summary>
+    /// Método que traduce un Clientes.Albaran a un ClientesAlbaranesDameListaOkAlbaran.
+    /// </summary>
+    /// <param name="p_valor"></param>
+    /// <returns></returns>
+    public static ClientesAlbaranesDameListaOkAlbaran? AModeloDeRespuesta(IClientesAlbaranesDameLista.Albaran? p_valor)
+        => p_valor != null
+        ? new(p_valor.Empgrupo_cod,
+              p_valor.Emp_cod,
+              p_valor.Ggalbtip_cod,
+              p_valor.N_albaran,
+              p_valor.F_alb.ToDateTime(default),
+              p_valor.Ggclipr_cod,
+              p_valor.Ggclipr_nom,
+              p_valor.Ggestado_cod,
+              p_valor.Ggestado_des,
+              p_valor.Usrnom_cre,
+              p_valor.Usrnom_nom)
+        : null;
+}
