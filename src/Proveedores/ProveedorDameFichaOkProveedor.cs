@@ -1,4 +1,3 @@
-using Dalrazo.CasosDeUso.Abstracciones.Consultas;
 using Dalrazo.GesDoc.Api.CasosDeUso.Abstracciones.Proveedores;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using Dalrazo.CasosDeUso.Abstracciones.Consultas;
 using Dalrazo.GesDoc.Api.CasosDeUso.Abstracciones.Proveedores;
 using Dalrazo.Jsons.Conversores;
 using System.ComponentModel.DataAnnotations;

@@ -1,0 +1,59 @@
+namespace Dalrazo.GesDoc.Api.CasosDeUso.Abstracciones.Clientes;
+
+/// <summary>
+/// Caso de uso que da las facturas de todos los clientes.
+/// </summary>
+public interface IClientesFacturasTodoDameLista
+{
+    public class Factura(
+        string p_factutipo_cod,
+        int p_n_factura,
+        DateOnly p_f_factura,
+        string p_s_factura,
+        string p_rsocial_cod,
+        string p_rsocial_nom,
+        string p_cfivaclase_cod,
+        string p_cfivaclase_des,
+        decimal p_i_monext,
+        decimal p_i_pdtmonext,
+        string p_monedas_cod,
+        decimal p_i_monemp,
+        decimal p_i_pdtmonemp,
+        string p_histor_sn,
+        string p_cfcta_cod,
+        string p_cfcta_nom,
+        string p_contabilizada,
+        string p_cfejerc_cod,
+        string p_cfatodiari_cod,
+        int? p_cfatocab_refer,
+        int? p_cfatolin_linea,
+        int? p_ggclipr_cod,
+        string p_ggclipr_nom,
+        DateOnly p_fecha_mod)
+    {
+        public string Factutipo_cod { get; init; } = p_factutipo_cod;
+        public int N_factura { get; init; } = p_n_factura;
+        public DateOnly F_factura { get; init; } = p_f_factura;
+        public string S_factura { get; init; } = p_s_factura;
+        public string Rsocial_cod { get; init; } = p_rsocial_cod;
+        public string Rsocial_nom { get; init; } = p_rsocial_nom;
+        public string Cfivaclase_cod { get; init; } = p_cfivaclase_cod;
+        public string Cfivaclase_des { get; init; } = p_cfivaclase_des;
+        public decimal I_monext { get; init; } = p_i_monext;
+        public decimal I_pdtmonext { get; init; } = p_i_pdtmonext;
+        public string Monedas_cod { get; init; } = p_monedas_cod;
+        public decimal I_monemp { get; init; } = p_i_monemp;
+        public decimal I_pdtmonemp { get; init; } = p_i_pdtmonemp;
+        public string Histor_sn { get; init; } = p_histor_sn;
+        public string Cfcta_cod { get; init; } = p_cfcta_cod;
+        public string Cfcta_nom { get; init; } = p_cfcta_nom;
+        public string Contabilizada { get; init; } = p_contabilizada;
+        public string Cfejerc_cod { get; init; } = p_cfejerc_cod;
+        public string Cfatodiari_cod { get; init; } = p_cfatodiari_cod;
+        public int? Cfatocab_refer { get; init; } = p_cfatocab_refer;
+        public int? Cfatolin_linea { get; init; } = p_cfatolin_linea;
+        public int? Ggclipr_cod { get; init; } = p_ggclipr_cod;
+        public string Ggclipr_nom { get; init; } = p_ggclipr_nom;
+        public DateOnly Fecha_mod { get; init; } = p_fecha_mod;
+    }
+}
