@@ -1,4 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
+using Dalrazo.GesDoc.Api.CasosDeUso.Abstracciones.CuentasContables;
+using Dalrazo.GesDoc.Api.CasosDeUso.CuentasContables;
 using Dalrazo.Impresion;
 using Dalrazo.Impresion.Configuraciones;
 using Dalrazo.Inyecciones.Configuraciones;
@@ -24,7 +26,8 @@ namespace Dalrazo.GesDoc.Api
                     // instance serves every request, so later changes to the "Impresion" section
                     // do not reach it.
                     return ControladorImpresion.Obtener(opcionesDeImpresion.Value.Uid, opcionesDeImpresion.Value.Url, opcionesDeImpresion.Value.ServidorReports);
-                });
+                })
+                .IncluyeScoped<ICuentasGastosDameLista, CuentasGastosDameLista>();
         }
 
         /// <summary>
