@@ -29,6 +29,8 @@ public class CuentasGastosTests : IDisposable
 
     private readonly string v_baseDeDatos = Path.Combine(Path.GetTempPath(), $"gesdoc-{Guid.NewGuid():N}.db");
 
+    private WebApplicationFactory<Program>? v_fabrica;
+
     public CuentasGastosTests()
     {
         using var v_conexion = new SqliteConnection($"Data Source={v_baseDeDatos};Pooling=False");
@@ -38,11 +40,15 @@ public class CuentasGastosTests : IDisposable
         v_comando.ExecuteNonQuery();
     }
 
-    public void Dispose() => File.Delete(v_baseDeDatos);
+    public void Dispose()
+    {
+        v_fabrica?.Dispose();
+        File.Delete(v_baseDeDatos);
+    }
 
     private HttpClient Cliente(string p_tokenConfigurado, string? p_tokenEnviado)
     {
-        var v_fabrica = new WebApplicationFactory<Program>().WithWebHostBuilder(as_web => as_web
+        v_fabrica = new WebApplicationFactory<Program>().WithWebHostBuilder(as_web => as_web
             .UseSetting("ConnectionStrings:GesDoc", $"Data Source={v_baseDeDatos};Pooling=False")
             .UseSetting("Autenticacion:Token", p_tokenConfigurado));
         var v_cliente = v_fabrica.CreateClient();

@@ -20,9 +20,9 @@ public class ImpresionTests
             Assert.Same(v_controlador, v_ambito.ServiceProvider.GetRequiredService<IControladorImpresion>());
         }
 
-        var v_stand_in = Assert.IsType<ControladorImpresion>(v_controlador);
-        Assert.Equal("abc", v_stand_in.Uid);
-        Assert.Equal("http://127.0.0.1:5090/impresion", v_stand_in.Url);
-        Assert.Equal("http://localhost:7002/reports", v_stand_in.ServidorReports);
+        var v_sustituto = Assert.IsType<ControladorImpresion>(v_controlador);
+        Assert.Equal("abc", v_sustituto.Uid);
+        Assert.Equal("http://127.0.0.1:5090/impresion", v_sustituto.Url);
+        Assert.Equal("http://localhost:7002/reports", v_sustituto.ServidorReports);
     }
 }
