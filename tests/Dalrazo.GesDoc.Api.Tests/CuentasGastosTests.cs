@@ -67,8 +67,8 @@ public class CuentasGastosTests : IDisposable
         return JsonDocument.Parse(await v_respuesta.Content.ReadAsStringAsync()).RootElement.EnumerateArray().ToArray();
     }
 
-    private static async Task<string?[]> Codigos(HttpClient p_cliente, string p_consulta)
-        => (await Cuentas(p_cliente, p_consulta)).Select(v_cuenta => v_cuenta.GetProperty("cfcta_cod").GetString()).ToArray();
+    private static async Task<string[]> Codigos(HttpClient p_cliente, string p_consulta)
+        => (await Cuentas(p_cliente, p_consulta)).Select(v_cuenta => v_cuenta.GetProperty("cfcta_cod").GetString()!).ToArray();
 
     [Fact]
     public async Task DaLasCuentasDelGrupo6DeLaEmpresaFiltradasOrdenadasYPaginadas()
