@@ -100,6 +100,8 @@ public class ModelosTests
         var v_peticion = JsonSerializer.Deserialize<ClientesFacturasFinancieroCreaFactura>(
             """{"s_factura":"A","f_factura":"2024-05-10T18:30:00","asiento":{"f_asiento":null,"lineas":[]}}""", v_opciones)!;
         Assert.Equal(new DateTime(2024, 5, 10, 18, 30, 0), v_peticion.F_factura);
+        Assert.Equal(new DateTime(2024, 5, 10, 23, 30, 0), JsonSerializer.Deserialize<ClientesFacturasFinancieroCreaFactura>(
+            """{"f_factura":"2024-05-10T23:30:00-05:00"}""", v_opciones)!.F_factura);
         string v_vuelta = JsonSerializer.Serialize(v_peticion, v_opciones);
         Assert.Contains("\"f_factura\":\"2024-05-10\"", v_vuelta);
         Assert.Contains("\"f_asiento\":null", v_vuelta);
