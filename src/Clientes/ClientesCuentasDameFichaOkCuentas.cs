@@ -140,7 +140,7 @@ public class ClientesCuentasDameFichaOkCuentas(
               p_valor.Nivel_cta,
               p_valor.Contrapartida,
               p_valor.Contrapartida_nom,
-              p_valor.F_baja.HasValue ? ((DateOnly)p_valor.F_baja).ToDateTime(default) : null,
+              p_valor.F_baja.HasValue ? p_valor.F_baja.Value.ToDateTime(default) : null,
               p_valor.Monedas_cod,
               p_valor.Rec_caja_sn)
         : null;

@@ -79,7 +79,7 @@ namespace Dalrazo.GesDoc.Api.Controladores.Clientes
                 p_nivel_cta: p_valor.Nivel_cta,
                 p_contrapartida: p_valor.Contrapartida,
                 p_contrapartida_nom: p_valor.Contrapartida_nom,
-                p_f_baja: p_valor.F_baja.HasValue ? p_valor.F_baja.Value.ToDateTime(new System.TimeOnly()) : (System.DateTime?)null,
+                p_f_baja: p_valor.F_baja.HasValue ? p_valor.F_baja.Value.ToDateTime(new System.TimeOnly()) : null,
                 p_monedas_cod: p_valor.Monedas_cod,
                 p_rec_caja_sn: p_valor.Rec_caja_sn
             );

@@ -103,7 +103,7 @@ namespace Dalrazo.GesDoc.Api.Controladores.Clientes
                 return new FacturaAsiento(
                     p_plantilla: p_valor.Plantilla,
                     p_cfatodiari_cod: p_valor.Cfatodiari_cod,
-                    p_f_asiento: !p_valor.F_asiento.HasValue ? (System.DateOnly?)null : System.DateOnly.FromDateTime(p_valor.F_asiento.Value),
+                    p_f_asiento: !p_valor.F_asiento.HasValue ? null : System.DateOnly.FromDateTime(p_valor.F_asiento.Value),
                     p_lineas: p_valor.Lineas == null ? null : p_valor.Lineas.Select(p_valor_Lineas_sub => ClientesFacturasFinancieroCreaFacturaAsientoAsiento.AModeloDeCasoDeUso(p_valor_Lineas_sub)).ToArray());
             }
 

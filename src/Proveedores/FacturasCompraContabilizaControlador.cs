@@ -27,7 +27,7 @@ namespace Dalrazo.GesDoc.Api.Controladores.Proveedores
         /// </summary>
         public string Mensaje_info { get; init; }
 
-        public FacturasCompraContabilizaCreadoAsiento(string p_cfejer_cod, string p_cfatodiari_cod, int p_refer, string p_mensaje_info) : base()
+        public FacturasCompraContabilizaCreadoAsiento(string p_cfejer_cod, string p_cfatodiari_cod, int p_refer, string p_mensaje_info)
         {
             Cfejer_cod = p_cfejer_cod;
             Cfatodiari_cod = p_cfatodiari_cod;

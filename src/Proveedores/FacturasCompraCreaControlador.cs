@@ -109,7 +109,7 @@ namespace Dalrazo.GesDoc.Api.Controladores.Proveedores
         [Required]
         public DateTime Fecha_mod { get; init; }
 
-        public FacturasCompraCreaCreadoFactura(string p_factutipo_cod, int p_n_factura, DateTime p_f_factura, string p_s_factura, string p_cfivaclase_cod, string p_cfivaclase_des, decimal p_i_monext, decimal p_i_pdtmonext, string p_monedas_cod, decimal p_i_monemp, decimal p_i_pdtmonemp, string p_histor_sn, string p_cfcta_cod, string p_cfcta_nom, string p_contabilizada, string p_cfejerc_cod, string p_cfatodiari_cod, int? p_cfatocab_refer, int? p_cfatolin_linea, int? p_ggclipr_cod, string p_ggclipr_nom, DateTime p_fecha_mod) : base()
+        public FacturasCompraCreaCreadoFactura(string p_factutipo_cod, int p_n_factura, DateTime p_f_factura, string p_s_factura, string p_cfivaclase_cod, string p_cfivaclase_des, decimal p_i_monext, decimal p_i_pdtmonext, string p_monedas_cod, decimal p_i_monemp, decimal p_i_pdtmonemp, string p_histor_sn, string p_cfcta_cod, string p_cfcta_nom, string p_contabilizada, string p_cfejerc_cod, string p_cfatodiari_cod, int? p_cfatocab_refer, int? p_cfatolin_linea, int? p_ggclipr_cod, string p_ggclipr_nom, DateTime p_fecha_mod)
         {
             Factutipo_cod = p_factutipo_cod;
             N_factura = p_n_factura;
