@@ -12,7 +12,7 @@ namespace Dalrazo.GesDoc.Api.Controladores.Clientes;
 /// <summary>
 /// Contiene datos de factura de cliente.
 /// </summary>
-[DataContract(Name = $"{nameof(ClientesFacturasFinancieroCreaCreadoFactura)}")]
+[DataContract(Name = nameof(ClientesFacturasFinancieroCreaCreadoFactura))]
 public class ClientesFacturasFinancieroCreaCreadoFactura
 {
     /// <summary>
